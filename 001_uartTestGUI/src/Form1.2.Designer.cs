@@ -1612,6 +1612,7 @@ namespace uartTestGUI {
             this.groupBox4.Controls.Add(this.read_counters);
             this.groupBox4.Controls.Add(this.read_all_regs);
             this.groupBox4.Controls.Add(this.flowLayoutPanel15);
+            this.groupBox4.Controls.Add(this.reboot_fpga);
             this.groupBox4.Location = new System.Drawing.Point(39, 124);
             this.groupBox4.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox4.Name = "groupBox4";
@@ -1642,6 +1643,17 @@ namespace uartTestGUI {
             this.read_all_regs.Text = "Refresh";
             this.read_all_regs.UseVisualStyleBackColor = true;
             this.read_all_regs.Click += new System.EventHandler(this.read_all_regs_Click);
+            // 
+            // reboot_fpga
+            // 
+            this.reboot_fpga.Location = new System.Drawing.Point(119, 651);
+            this.reboot_fpga.Margin = new System.Windows.Forms.Padding(4);
+            this.reboot_fpga.Name = "reboot_fpga";
+            this.reboot_fpga.Size = new System.Drawing.Size(148, 39);
+            this.reboot_fpga.TabIndex = 88;
+            this.reboot_fpga.Text = "Reboot FPGA";
+            this.reboot_fpga.UseVisualStyleBackColor = true;
+            this.reboot_fpga.Click += new System.EventHandler(this.reboot_fpga_Click);
             //
             // flowLayoutPanel15                    
             //

@@ -143,6 +143,7 @@ namespace uartTestGUI
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.read_counters = new System.Windows.Forms.Button();
             this.read_all_regs = new System.Windows.Forms.Button();
+            this.reboot_fpga = new System.Windows.Forms.Button();
             this.flowLayoutPanel15 = new System.Windows.Forms.FlowLayoutPanel();
             this.flowLayoutPanel9 = new System.Windows.Forms.FlowLayoutPanel();
             this.label29 = new System.Windows.Forms.Label();

@@ -697,6 +697,7 @@ namespace uartTestGUI
         System.Windows.Forms.Button dds_count_reset;
         System.Windows.Forms.RadioButton dac_data_src_dds;
         System.Windows.Forms.Button read_counters;
+        System.Windows.Forms.Button reboot_fpga;
         System.Windows.Forms.FlowLayoutPanel flowLayoutPanel111;
         System.Windows.Forms.Label label106;
         System.Windows.Forms.TextBox dds_reg88;

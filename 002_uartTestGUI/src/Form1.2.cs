@@ -199,14 +199,5 @@ namespace uartTestGUI
             cmac_4_reg_0x10058.Text = ssh_ReadReg("0x82010058");
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
     }
 }
