@@ -33,6 +33,18 @@ namespace uartTestGUI
 
         }
 
+        private void dac_off_Click(object sender, EventArgs e)
+        {
+            // Bit 0 set turns the output off; the display follows the off branch of dds_refresh.
+            ssh_WriteReg("0x83000004", "0x00000001");
+            dds_reg04.Text = ssh_ReadReg("0x83000004");
+            system_status.Text = "OFF";
+            dac_on.BackColor = System.Drawing.Color.LightGray;
+            dac_off.BackColor = System.Drawing.Color.Red;
+            system_status.BackColor = System.Drawing.Color.LightGray;
+            system_on = false;
+        }
+
         private void dds_all_refresh_Click(object sender, EventArgs e)
         {
             
@@ -164,6 +176,78 @@ namespace uartTestGUI
             dds_reg0C_d = dds_reg0C_d & 0xFFFFFFFE;
             ssh_WriteReg("0x8400000C", "0x" + dds_reg0C_d.ToString("X8"));
             dds_reg4_0C.Text = ssh_ReadReg("0x8400000C");
+        }
+
+        // The DDS sample clock; its phase accumulator is 32 bits wide.
+        private const double dds_sample_clock_mhz = 250.0;
+        private const double dds_phase_accumulator = 4294967296.0;
+
+        private void load_button_w1_Click(object sender, EventArgs e)
+        {
+            dds_waveform(1, false);
+        }
+
+        private void load_button_w2_Click(object sender, EventArgs e)
+        {
+            dds_waveform(2, false);
+        }
+
+        private void dds_send_w1_Click(object sender, EventArgs e)
+        {
+            dds_waveform(1, true);
+        }
+
+        private void dds_send_w2_Click(object sender, EventArgs e)
+        {
+            dds_waveform(2, true);
+        }
+
+        /// <summary>
+        /// Computes the DDS words of waveform row 1 (bank 0x83000000) or row 2 (bank 0x84000000).
+        /// Load shows the values they give; Send writes them to the row's bank.
+        /// </summary>
+        private void dds_waveform(int row, bool send)
+        {
+            bool w1 = (row == 1);
+            string bank = w1 ? "0x830000" : "0x840000";
+
+            long phase_inc = (long)Math.Round(Convert.ToDouble((w1 ? start_freq_w1 : start_freq_w2).Text) / dds_sample_clock_mhz * dds_phase_accumulator);
+            long num_samples = (long)Math.Round(Convert.ToDouble((w1 ? duration_w1 : duration_w2).Text) * dds_sample_clock_mhz);
+            long idle = (long)Math.Round(Convert.ToDouble((w1 ? idle_samples_w1 : idle_samples_w2).Text) * dds_sample_clock_mhz);
+            long dwell = Convert.ToInt64((w1 ? phase_inc_dwell_w1 : phase_inc_dwell_w2).Text);
+            long scale = (long)Math.Round(32767 * Math.Pow(10, (double)(w1 ? scale_factor_w1 : scale_factor_w2).Value / 20));
+            long swap = (w1 ? iq_swap_w1 : iq_swap_w2).Checked ? 1 : 0;
+
+            // CW keeps the start frequency (step 0). A chirp spreads the sweep to the end
+            // frequency over one step every dwell + 1 samples.
+            long step = 0;
+            long steps = 0;
+            if ((w1 ? chirp_w1 : chirp_w2).Checked)
+            {
+                steps = Math.Max(1, num_samples / (dwell + 1));
+                long end_inc = (long)Math.Round(Convert.ToDouble((w1 ? end_freq_w1 : end_freq_w2).Text) / dds_sample_clock_mhz * dds_phase_accumulator);
+                step = (long)Math.Round((double)(end_inc - phase_inc) / steps);
+            }
+
+            if (send)
+            {
+                // The (uint) casts write negative words as 32-bit two's complement.
+                ssh_WriteReg(bank + "10", "0x" + ((uint)scale).ToString("X8"));
+                ssh_WriteReg(bank + "14", "0x" + ((uint)dwell).ToString("X8"));
+                ssh_WriteReg(bank + "18", "0x" + ((uint)step).ToString("X8"));
+                ssh_WriteReg(bank + "1C", "0x" + ((uint)idle).ToString("X8"));
+                ssh_WriteReg(bank + "20", "0x" + ((uint)num_samples).ToString("X8"));
+                ssh_WriteReg(bank + "24", "0x" + ((uint)phase_inc).ToString("X8"));
+                ssh_WriteReg(bank + "2C", "0x" + ((uint)swap).ToString("X8"));
+                dds_all_refresh_Click(this, EventArgs.Empty);
+            }
+            else
+            {
+                (w1 ? actual_start_freq_w1 : actual_start_freq_w2).Text = (phase_inc * dds_sample_clock_mhz / dds_phase_accumulator).ToString("F3");
+                (w1 ? actual_end_freq_w1 : actual_end_freq_w2).Text = ((phase_inc + step * steps) * dds_sample_clock_mhz / dds_phase_accumulator).ToString("F3");
+                (w1 ? actual_duration_w1 : actual_duration_w2).Text = (num_samples / dds_sample_clock_mhz).ToString("F3");
+                (w1 ? actual_idle_samples_w1 : actual_idle_samples_w2).Text = (idle / dds_sample_clock_mhz).ToString("F3");
+            }
         }
 
         private void dac_data_src_dds_Click(object sender, EventArgs e)
