@@ -103,6 +103,21 @@ namespace uartTestGUI.Tests
             return Back(window, name);
         }
 
+        /// <summary>Answers the next message box that opens, as a user pressing one of its buttons.</summary>
+        public static void Answer(DialogResult answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => !(form is Form1)).ToList())
+                {
+                    timer.Stop();
+                    box.Controls.OfType<Button>().Single(button => button.Text.Replace("&", "") == answer.ToString()).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
         /// <summary>Sets a register of the board's stand-in.</summary>
         public static void Board(uint addr, uint val)
         {

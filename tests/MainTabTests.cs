@@ -227,6 +227,39 @@ namespace uartTestGUI.Tests
         }
 
         [Fact]
+        public void Registers_refresh_every_second_once_connected()
+        {
+            string shown = null;
+            Run(() =>
+            {
+                Find("reg_addr").Text = "80000014";
+                Find("reg_data").Text = "0BADF00D";
+                Click("reg_write");
+            });
+            for (int i = 0; i < 50 && shown != "0BADF00D"; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                Run(() => shown = Text("reg_0x14"));
+            }
+            Assert.Equal("0BADF00D", shown);
+        }
+
+        [Fact]
+        public void Reboot_fpga_asks_first_and_on_yes_the_board_restarts()
+        {
+            Run(() =>
+            {
+                Board(0x80000100, 0x1234);
+                Answer(DialogResult.No);
+                Click("reboot_fpga");
+                Assert.Equal("00001234", Board(0x80000100));
+                Answer(DialogResult.Yes);
+                Click("reboot_fpga");
+                Assert.Equal("00000000", Board(0x80000100));
+            });
+        }
+
+        [Fact]
         public void Reset_counters_pulses_bit_31_and_keeps_the_rest()
         {
             Run(() =>

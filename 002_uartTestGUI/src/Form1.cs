@@ -13,6 +13,9 @@ namespace uartTestGUI
         // The form of RegDump, so that backgroundTask can Invoke it on the window's thread.
         public delegate void delegateRegDump();
 
+        // The thread that runs backgroundTask, started by the first successful Connect.
+        Thread background_thread;
+
         public void backgroundTask()
         {
             // Refreshes the register dump every second.
@@ -88,6 +91,14 @@ namespace uartTestGUI
                 // lands in the catch below, which turns the button red even though the session is
                 // open.
                 ssh_connect.Text = "Connected";
+                // One refresh loop for the whole run; a background thread does not keep the
+                // program open once the window is closed.
+                if (background_thread == null)
+                {
+                    background_thread = new Thread(backgroundTask);
+                    background_thread.IsBackground = true;
+                    background_thread.Start();
+                }
             }
             catch (Exception exception)
             {
@@ -108,6 +119,8 @@ namespace uartTestGUI
                 command = string.Empty;
                 command += "XY";
                 command += (char)(10); // add terminal character to command...
+                if (ssh_client != null && ssh_client.IsConnected)
+                    ssh_client.RunCommand(command);
             }
         }
 
