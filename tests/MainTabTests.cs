@@ -94,7 +94,7 @@ namespace uartTestGUI.Tests
             });
         }
 
-        static readonly string[] cmac_offsets = { "10000", "10004", "1000C", "10014", "10024", "10090", "10030", "10058", "00", "04", "08", "0C", "10", "14", "18", "1C" };
+        static readonly string[] cmac_offsets = { "10000", "10004", "1000C", "10014", "10024", "10090", "10030", "10058", "10044", "10084", "10088", "00", "04", "08", "0C", "10", "14", "18", "1C" };
 
         [Fact]
         public void Cmac_refresh_shows_both_cores_at_the_same_offsets()

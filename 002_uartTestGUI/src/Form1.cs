@@ -43,6 +43,9 @@ namespace uartTestGUI
                 cmac_4_reg_0x10090.Text = "";
                 cmac_4_reg_0x10030.Text = "";
                 cmac_4_reg_0x10058.Text = "";
+                cmac_4_reg_0x10044.Text = "";
+                cmac_4_reg_0x10084.Text = "";
+                cmac_4_reg_0x10088.Text = "";
                 cmac_4_reg_0x00.Text = "";
                 cmac_4_reg_0x04.Text = "";
                 cmac_4_reg_0x08.Text = "";
@@ -59,6 +62,9 @@ namespace uartTestGUI
                 cmac_4_reg_0x10090.Text = ssh_ReadReg(@"0x82010090");
                 cmac_4_reg_0x10030.Text = ssh_ReadReg(@"0x82010030");
                 cmac_4_reg_0x10058.Text = ssh_ReadReg(@"0x82010058");
+                cmac_4_reg_0x10044.Text = ssh_ReadReg(@"0x82010044");
+                cmac_4_reg_0x10084.Text = ssh_ReadReg(@"0x82010084");
+                cmac_4_reg_0x10088.Text = ssh_ReadReg(@"0x82010088");
                 cmac_4_reg_0x00.Text = ssh_ReadReg(@"0x82000000");
                 cmac_4_reg_0x04.Text = ssh_ReadReg(@"0x82000004");
                 cmac_4_reg_0x08.Text = ssh_ReadReg(@"0x82000008");
