@@ -142,11 +142,13 @@ namespace uartTestGUI.Tests
                 Board(0x80000028, 0x00000003);
                 Click("dac_data_src_dds");
                 Assert.Equal("00000203", Board(0x80000028));
-                Click("dac_data_src_quadsend_rcv");
-                Assert.Equal("00000003", Board(0x80000028));
                 Click("dac_data_src_cmac");
                 Assert.Equal("00000103", Board(0x80000028));
                 Assert.Equal("00000103", Text("reg_0x28"));
+                Click("read_all_regs");
+                Assert.True(Checked("dac_data_src_cmac"));
+                Click("dac_data_src_quadsend_rcv");
+                Assert.Equal("00000003", Board(0x80000028));
             });
         }
 

@@ -147,9 +147,10 @@ namespace uartTestGUI
         private void dac_data_src_cmac_Click(object sender, EventArgs e)
         {
             reg_0x28.Text = ssh_ReadReg(@"0x80000028");
-            // This is a read-modify-write, so bits outside bit 8 keep their current values. Bit 9
-            // is not cleared, so if it was already set the field ends up as 0x300.
+            // This is a read-modify-write, so bits outside bits 9:8 keep their current values. Bits
+            // 9:8 are cleared first, so the field ends up as 1 whatever it was before.
             UInt32 _val = Convert.ToUInt32(reg_0x28.Text, 16);
+            _val &= 0xFFFFFCFF;
             _val |= 0x100;
             // "X8" produces a fixed eight-digit hex token that passes devmemArgPattern. For
             // example, 0x102 is sent as "0x00000102".
