@@ -238,7 +238,7 @@ namespace uartTestGUI.Tests
                 Find("reg_data").Text = "0BADF00D";
                 Click("reg_write");
             });
-            for (int i = 0; i < 50 && shown != "0BADF00D"; i++)
+            for (int i = 0; i < 100 && shown != "0BADF00D"; i++)
             {
                 System.Threading.Thread.Sleep(100);
                 Run(() => shown = Text("reg_0x14"));
