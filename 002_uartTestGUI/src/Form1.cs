@@ -152,7 +152,7 @@ namespace uartTestGUI
             UInt32 _val = Convert.ToUInt32(reg_0x28.Text, 16);
             _val &= 0xFFFFFCFF;
             _val |= 0x100;
-            // "X8" produces a fixed eight-digit hex token that passes devmemArgPattern. For
+            // "X8" produces a fixed eight-digit hex token that passes IsDevmemArg. For
             // example, 0x102 is sent as "0x00000102".
             ssh_WriteReg(@"0x80000028", "0x" + _val.ToString("X8"));
             // The value is read back so the box shows what the register now holds, not what was
