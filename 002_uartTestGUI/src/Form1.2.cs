@@ -15,7 +15,7 @@ namespace uartTestGUI
             // Every write is followed by a read of the same address so its box shows what the
             // board holds.
             ssh_WriteReg("0x82010000", "0x1");
-            cmac_4_reg_0x10090.Text = ssh_ReadReg("0x82010000");
+            cmac_4_reg_0x10000.Text = ssh_ReadReg("0x82010000");
 
             ssh_WriteReg("0x82010000", "0xFFFFFFFF");
             cmac_4_reg_0x10000.Text = ssh_ReadReg("0x82010000");
