@@ -284,10 +284,10 @@ namespace uartTestGUI
             ssh_WriteReg(@"0x81000010", @"0x000088B5");      //Ethertype field
             cmac_0_reg_0x10.Text = ssh_ReadReg(@"0x81000010");
 
-            ssh_WriteReg(@"0x81000018", @"0x00000300");      //MIN length of the packet to be processed
+            ssh_WriteReg(@"0x81000018", @"0x00000300");      //PROG_FULL_ON_THRESH, above the OFF threshold
             cmac_0_reg_0x18.Text = ssh_ReadReg(@"0x81000018");
 
-            ssh_WriteReg(@"0x8100001C", @"0x00000100");      //MAX length of the packet to be processed
+            ssh_WriteReg(@"0x8100001C", @"0x00000100");      //PROG_FULL_OFF_THRESH
             cmac_0_reg_0x1C.Text = ssh_ReadReg(@"0x8100001C");
         }
     }
