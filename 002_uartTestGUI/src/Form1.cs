@@ -81,7 +81,10 @@ namespace uartTestGUI
             try
             {
                 // ssh_client is assigned before Connect, so after a failed connect it is non-null
-                // but not connected, and every read returns "FFFFFFFF".
+                // but not connected, and every read returns "FFFFFFFF". The previous session is
+                // closed first.
+                if (ssh_client != null)
+                    ssh_client.Dispose();
                 ssh_client = new SshClient(ipAddress.Text, "root", "");
                 ssh_connect.Text = "Connecting...";
                 // Connect blocks the UI thread until it succeeds or throws.
