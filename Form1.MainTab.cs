@@ -220,10 +220,10 @@ namespace uartTestGUI
 
         private void cmac_init_Click(object sender, EventArgs e)
         {
-           // Both sequences run on the UI thread. cmac_1_Init alone sleeps for 5 seconds, so the
+           // Both sequences run on the UI thread. cmac_0_Init alone sleeps for 5 seconds, so the
            // form is frozen for at least that long, and the "Initializing..." text may not be
            // painted before the method returns.
-           cmac_1_Init();
+           cmac_0_Init();
            cmac_4_Init();
            cmac_init.Text = "CMACs Initialized";
            cmac_init.BackColor = Color.LightGreen;
@@ -232,7 +232,7 @@ namespace uartTestGUI
            ssh_WriteReg(@"0x80000020", "0xCAFE");
         }
 
-        private void cmac_1_Init()
+        private void cmac_0_Init()
         {
             cmac_init.Text = "CMAC_1 Initializing...";
             // sequence for each cmac
