@@ -21,11 +21,11 @@ namespace uartTestGUI
             system_status.BackColor = System.Drawing.Color.LightGreen;
             // If neither source radio is checked, the colours still turn green but the status text
             // is left as it was.
-            if (tx_fiber_data_src_adc.Checked == true)
+            if (tx_fiber_data_src_adc.Checked)
             {
                 system_status.Text = "ARMED";
             }
-            else if (tx_fiber_data_src_dds.Checked == true)
+            else if (tx_fiber_data_src_dds.Checked)
             {
                 system_status.Text = "ARMED";
             }
@@ -117,11 +117,11 @@ namespace uartTestGUI
                 dac_off.BackColor = System.Drawing.Color.LightGray;    
                 dac_on.BackColor = System.Drawing.Color.LightGreen;     
                 system_status.BackColor = System.Drawing.Color.LightGreen;
-                if (tx_fiber_data_src_adc.Checked == true)
+                if (tx_fiber_data_src_adc.Checked)
                 {
                     system_status.Text = "ARMED";
                 }
-                else if (tx_fiber_data_src_dds.Checked == true)
+                else if (tx_fiber_data_src_dds.Checked)
                 {
                     system_status.Text = "ARMED";
                 }

@@ -120,16 +120,12 @@ namespace uartTestGUI
 
         private void reboot_fpga_Click(object sender, EventArgs e)
         {
-            var command = string.Empty;
-
             // Make sure they are sure.
             if(MessageBox.Show("Are you sure?","",MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                command = string.Empty;
-                command += "XY";
-                command += (char)(10); // add terminal character to command...
+                // XY with the terminal character, a newline.
                 if (ssh_client != null && ssh_client.IsConnected)
-                    ssh_client.RunCommand(command);
+                    ssh_client.RunCommand("XY\n");
             }
         }
 

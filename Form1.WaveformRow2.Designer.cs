@@ -34,7 +34,7 @@ namespace uartTestGUI
             duration_w2.Size = new System.Drawing.Size(100, 22);
             duration_w2.TabIndex = 6;
 
-            duration_w2.Text = "" + (2000000);
+            duration_w2.Text = "2000000";
             duration_w2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // idle_samples_w2

@@ -40,10 +40,6 @@ namespace uartTestGUI
         /// </summary>
         private string ssh_ReadReg(string addr)
         {
-
-            SshCommand ssh_cmd;
-            string ssh_cmd_output_str = string.Empty;
-            string ssh_cmd_str = string.Empty;
             // ssh_client must be assigned before any read. A null client throws here before
             // IsConnected is checked. If the client is disconnected or the address fails
             // IsDevmemArg, no command is sent.
@@ -51,16 +47,14 @@ namespace uartTestGUI
             {
                 // The address goes onto the command line exactly as the caller wrote it.
                 // IsDevmemArg above is the only filter.
-                ssh_cmd_str = "devmem " + addr;
-                ssh_cmd = ssh_client.RunCommand(ssh_cmd_str);
-                ssh_cmd_output_str = ssh_cmd.Result;
+                string ssh_cmd_output_str = ssh_client.RunCommand("devmem " + addr).Result;
                 // This assumes the output starts with "0x" and then 8 hex digits. For example,
                 // "0x0000CAFE" followed by a newline gives "0000CAFE". If the output is shorter
                 // than 10 characters, Substring throws ArgumentOutOfRangeException, so a failed or
                 // empty devmem reply surfaces as an exception rather than as the fallback value.
-                return (ssh_cmd_output_str.Substring(2, 8));
+                return ssh_cmd_output_str.Substring(2, 8);
             }
-            else return ("FFFFFFFF");
+            else return "FFFFFFFF";
 
         }
 
@@ -70,17 +64,13 @@ namespace uartTestGUI
         /// </summary>
         private void ssh_WriteReg(string addr, string val)
         {
-
-            SshCommand ssh_cmd;
-            string ssh_cmd_str = string.Empty;
             // The write is dropped without any message when the link is down or either argument
             // fails the check. The command result is never inspected, so a devmem error on the
             // board goes unnoticed here.
             if (ssh_client.IsConnected && IsDevmemArg(addr) && IsDevmemArg(val))
             {
                 // The width is fixed at 32 bits, so val is written as a full word.
-                ssh_cmd_str = "devmem " + addr + " 32 " + val;
-                ssh_cmd = ssh_client.RunCommand(ssh_cmd_str);
+                ssh_client.RunCommand("devmem " + addr + " 32 " + val);
             }
 
         }
