@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using Renci.SshNet;
 
 namespace uartTestGUI
 {

@@ -1,8 +1,5 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
-using Renci.SshNet;
-using Renci.SshNet.Common;
 
 #pragma warning disable 1591
 

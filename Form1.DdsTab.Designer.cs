@@ -1,10 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;             // serial port
-using Renci.SshNet;                // secure shell 
-using Renci.SshNet.Common;         // ssh error msgs
 
 namespace uartTestGUI
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 
 namespace uartTestGUI {
     public partial class Form1 : Form {

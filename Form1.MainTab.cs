@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Renci.SshNet;
-using System.Text.RegularExpressions;
 
 
 namespace uartTestGUI

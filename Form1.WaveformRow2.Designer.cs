@@ -1,6 +1,3 @@
-using Renci.SshNet;
-using System;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace uartTestGUI
