@@ -6,7 +6,8 @@ namespace uartTestGUI
     {
 
         /// <summary>
-        /// Scale factor spinner decimals encode range -16.0 to 0 dB, step 0.5.
+        /// Lays out the DDS tab from the 0x24 register row on, its status box and the w1 row;
+        /// scale_factor_w1 spans -16.0 to 0 in 0.5 steps.
         /// </summary>
         private void InitializeComponentPart3()
         {
